@@ -20,6 +20,26 @@ namespace EQLaunch
         private Button AppOkButton;
         private Button AppCancelButton;
         private IContainer components;
+
+        public string AppName
+        {
+            get { return this.NameTextBox.Text; }
+        }
+
+        public string AppPath
+        {
+            get { return this.PathTextBox.Text; }
+        }
+
+        public bool SingleInstance
+        {
+            get { return this.SingleInstanceCheckBox.Checked; }
+        }
+
+        public string AppWindowState
+        {
+            get { return this.WindowStateComboBox.Text; }
+        }
         
         public AppLaunch()
         {
@@ -131,6 +151,7 @@ namespace EQLaunch
             this.BrowseButton.TextAlign = ContentAlignment.TopCenter;
             this.AppConfigToolTip.SetToolTip(this.BrowseButton, "Click to browse for application executable");
             this.BrowseButton.UseVisualStyleBackColor = true;
+            this.BrowseButton.Click += new EventHandler(this.BrowseButton_Click);
             // 
             // AppOkButton
             // 
@@ -138,6 +159,7 @@ namespace EQLaunch
             this.AppOkButton.Name = "AppOkButton";
             this.AppOkButton.Size = new Size(54, 23);
             this.AppOkButton.TabIndex = 5;
+            this.AppOkButton.DialogResult = DialogResult.OK;
             this.AppOkButton.Text = "Ok";
             this.AppOkButton.UseVisualStyleBackColor = true;
             // 
@@ -147,6 +169,7 @@ namespace EQLaunch
             this.AppCancelButton.Name = "AppCancelButton";
             this.AppCancelButton.Size = new Size(54, 23);
             this.AppCancelButton.TabIndex = 6;
+            this.AppCancelButton.DialogResult = DialogResult.Cancel;
             this.AppCancelButton.Text = "Cancel";
             this.AppCancelButton.UseVisualStyleBackColor = true;
             // 
@@ -178,6 +201,18 @@ namespace EQLaunch
             this.ResumeLayout(false);
             this.PerformLayout();
 
+        }
+
+        private void BrowseButton_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Applications (*.exe)|*.exe|All files (*.*)|*.*";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.PathTextBox.Text = dialog.FileName;
+                }
+            }
         }
 
         protected override void Dispose(bool disposing)

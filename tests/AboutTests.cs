@@ -1,0 +1,52 @@
+namespace EQLaunch.Tests
+{
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Xunit;
+
+    [Collection("Forms")]
+    public class AboutTests
+    {
+        internal static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void ShownBoxHasItsArtAndTheAssemblyVersion()
+        {
+            using (About about = new About())
+            {
+                about.Show();
+                Application.DoEvents();
+                Assert.NotNull(about.BackgroundImage);
+                Assert.NotNull(about.Icon);
+                Assert.Equal("Version " + typeof(About).Assembly.GetName().Version, Field<Label>(about, "VersionLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void OkHidesTheBox()
+        {
+            using (About about = new About())
+            {
+                about.Show();
+                Field<Button>(about, "AboutOK").PerformClick();
+                Assert.False(about.Visible);
+                Assert.False(about.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ClosingIsCancelledAndHidesTheBox()
+        {
+            using (About about = new About())
+            {
+                about.Show();
+                about.Close();
+                Assert.False(about.Visible);
+                Assert.False(about.IsDisposed);
+            }
+        }
+    }
+}
