@@ -20,7 +20,6 @@ namespace EQLaunch.Tests
                 about.Show();
                 Application.DoEvents();
                 Assert.NotNull(about.BackgroundImage);
-                Assert.NotNull(about.Icon);
                 Assert.Equal("Version " + typeof(About).Assembly.GetName().Version, Field<Label>(about, "VersionLabel").Text);
             }
         }

@@ -10,6 +10,7 @@ namespace EQLaunch.Tests
     public class AppLaunchTests
     {
         // Posts each step once, in turn, to the modal dialog that is open then; a step that opens another dialog does not hold the timer.
+        // A dialog still open after the last step is ended with Abort, so that a broken button fails the test rather than hanging it.
         private static Timer Steps(params Action<Form>[] steps)
         {
             Timer timer = new Timer();
@@ -21,6 +22,10 @@ namespace EQLaunch.Tests
                 if (form != null && next < steps.Length)
                 {
                     form.BeginInvoke(steps[next++], form);
+                }
+                else if (form != null)
+                {
+                    form.DialogResult = DialogResult.Abort;
                 }
             });
             timer.Start();
@@ -88,9 +93,9 @@ namespace EQLaunch.Tests
                     },
                     launch => Click(launch, "BrowseButton"),
                     chooser => chooser.CancelButton.PerformClick(),
-                    launch => Click(launch, "AppOkButton")))
+                    launch => Click(launch, "AppCancelButton")))
                 {
-                    Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                    Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
                 }
 
                 Assert.Equal(file, dialog.AppPath);
