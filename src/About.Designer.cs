@@ -149,7 +149,7 @@ namespace EQLaunch
 
         private void About_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Visible = false;
         }
 

@@ -1,5 +1,6 @@
 namespace EQLaunch.Tests
 {
+    using System.ComponentModel;
     using System.Reflection;
     using System.Windows.Forms;
     using Xunit;
@@ -37,7 +38,7 @@ namespace EQLaunch.Tests
         }
 
         [Fact]
-        public void ClosingIsCancelledAndHidesTheBox()
+        public void ClosingIsCancelledAndHidesTheBoxButApplicationExitIsNot()
         {
             using (About about = new About())
             {
@@ -45,6 +46,15 @@ namespace EQLaunch.Tests
                 about.Close();
                 Assert.False(about.Visible);
                 Assert.False(about.IsDisposed);
+            }
+
+            using (About about = new About())
+            {
+                about.Show();
+                CancelEventArgs exit = new CancelEventArgs();
+                Application.Exit(exit);
+                Assert.False(exit.Cancel);
+                Assert.True(about.IsDisposed);
             }
         }
     }
