@@ -181,7 +181,7 @@ namespace EQLaunch
                 {
                     if (this.components != null)
                     {
-                        ((IDisposable)this.components).Dispose();
+                        this.components.Dispose();
                     }
                 }
                 finally
