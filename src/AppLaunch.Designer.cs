@@ -1,7 +1,6 @@
 namespace EQLaunch
 {
     using System;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
@@ -56,7 +55,7 @@ namespace EQLaunch
 
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
+            this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(AppLaunch));
             this.NameLabel = new Label();
             this.PathLabel = new Label();
